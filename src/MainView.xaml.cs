@@ -36,7 +36,7 @@ namespace RGV_WPF_CollectionView_CurrentItem
             }
         }
 
-        public System.ComponentModel.ICollectionView ItemsView
+        public ICollectionView ItemsView
         {
             get
             {
