@@ -25,9 +25,8 @@ namespace RGV_WPF_CollectionView_CurrentItem
 
         void OnCurrentItemChanged(object sender, EventArgs e)
         {
-            // The cast throws if the current item is not a Club; it is null when the view has no
-            // current position, such as an empty list.
-            selectedItem = (Club)(ItemsView.CurrentItem);
+            // The current item is null when the view has no current position, such as an empty list.
+            selectedItem = ItemsView.CurrentItem;
             // This assigns the backing field directly, so no SelectedItem change notification is
             // raised here.
             if (selectedItem != null)
